@@ -84,6 +84,14 @@ namespace EcoSystemProgrammer
         }
 
         /// <summary>
+        /// Sends one IR command through the USB-UIRT.
+        /// </summary>
+        protected void TransmitIRCmd(IRCommand command)
+        {
+            TransmitIR.Transmit(command);
+        }
+
+        /// <summary>
         /// Hook called on the outgoing screen just before it is replaced or left with Back.
         /// </summary>
         protected virtual void unload()
@@ -182,8 +190,8 @@ namespace EcoSystemProgrammer
             #region special states
             // Leaving for the main menu during a programming session is routed through the exit
             // prompt first. The prompt's LinkedScreen records where to go once the user confirms.
-            // The states none and RestoreToNormal go straight through.
-            if (newScreenName == "Main Menu" && (Screen.ProgramingState != PROGRAMMINGSTATE.none) && (Screen.ProgramingState != PROGRAMMINGSTATE.RestoreToNormal))
+            // The states Normal and RestoreToNormal go straight through.
+            if (newScreenName == "Main Menu" && (Screen.ProgramingState != PROGRAMMINGSTATE.Normal) && (Screen.ProgramingState != PROGRAMMINGSTATE.RestoreToNormal))
             {
                 newScreen = LoadNewScreen("Prompt_ExitProgrammingMode");
                 // Setting LinkedScreen also calls SetScreen on the prompt, so the prompt refreshes

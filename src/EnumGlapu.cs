@@ -33,7 +33,9 @@ namespace EcoSystemProgrammer
         Ballast_DaylightLowEnd = 17,
         Ballast_DaylightOffDelay = 18,
         Ballast_XPJOnLevel = 19,
-        Ballast_XPJOffLevel = 20
+        Ballast_XPJOffLevel = 20,
+
+        Fixture = 21
 
 
     }

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.Drawing;
 using EcoSystemProgrammer;
-using UsbUirtManagedWrapper;
 
 namespace EcoSystemProgrammer.DeviceSetup
 {
