@@ -70,7 +70,7 @@ namespace EcoSystemProgrammer
             this.btn_Next = NewButton("btn_Next", ">", 330, this.btn_Next_Click);
             this.btn_Add = NewButton("btn_Add", "+", 230, this.btn_Add_Click);
             this.btn_Remove = NewButton("btn_Remove", "-", 330, this.btn_Remove_Click);
-            this.btn_Done = NewButton("btn_Done", "", 330, this.btn_Done_Click);
+            this.btn_Done = NewButton("btn_Done", "Done", 330, this.btn_Done_Click);
             this.btn_Done.Image = global::EcoSystemProgrammer.Resource.OKSend;
             this.panel1 = NewPanel("panel1", 95, 80, label1, btn_Prev, btn_Next, lable1, labelOr, lable2);
             this.panel2 = NewPanel("panel2", 180, 60, label2, btn_Add, btn_Remove);

@@ -87,6 +87,7 @@ namespace EcoSystemProgrammer
             this.btnOK.Location = new Point(328, 3);
             this.btnOK.Name = "btnOK";
             this.btnOK.Size = new Size(90, 37);
+            this.btnOK.Text = "OK";
             this.btnOK.Click += new EventHandler(this.btnOK_Click);
             // 
             // lbl_OKButton

@@ -50,7 +50,7 @@ namespace EcoSystemProgrammer
             this.lblprompt = new Label();
             this.label1 = new Label { Name = "label1" };
             this.label2 = new Label { Name = "label2" };
-            this.btnYes = new Button { Name = "btnYes", Image = global::EcoSystemProgrammer.Resource.OKSend };
+            this.btnYes = new Button { Name = "btnYes", Image = global::EcoSystemProgrammer.Resource.OKSend, Text = "Yes" };
             this.btnNo = new Button { Name = "btnNo", Font = new Font("Microsoft Sans Serif", 12F), Text = "No" };
             this.panel1 = NewAnswer("panel1", 290, label1, "Yes", btnYes, this.btnYes_Click);
             this.panel2 = NewAnswer("panel2", 350, label2, "No", btnNo, this.btnNo_Click);

@@ -49,6 +49,7 @@ namespace EcoSystemProgrammer
             this.btnOK.Location = new Point(328, 290);
             this.btnOK.Name = "btnOK";
             this.btnOK.Size = new Size(90, 45);
+            this.btnOK.Text = "OK";
             this.btnOK.Click += new EventHandler(this.btnOK_Click);
             this.btnNo.Font = new Font("Microsoft Sans Serif", 12F);
             this.btnNo.Location = new Point(230, 290);
