@@ -14,6 +14,18 @@ namespace EcoSystemProgrammer.Properties
             get { return defaultInstance; }
         }
 
+        /// <summary>
+        /// Mono saves a setting that still holds its default as empty, so each one is set first.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (SettingsProperty property in Properties)
+            {
+                this[property.Name] = this[property.Name];
+            }
+            base.Save();
+        }
+
         [UserScopedSetting]
         [DefaultSettingValue("1234")]
         public string AdminPassword
