@@ -90,10 +90,7 @@ namespace EcoSystemProgrammer.Ballast
             ScreenTitle = "Replace Ballast";
             // One to four flashes, each a different failure; textPrompt is sized 348x140 so all
             // four lines fit.
-            textPrompt.Text = "1 flash = IR not received properly.\r\n" +
-                              "2 flashes = New Serial No. incorrect.\r\n" +
-                              "3 flashes = Old Serial No. incorrect.\r\n" +
-                              "4 flashes = Both Serial No. incorrect.";
+            textPrompt.Text = Messages.Ballast_ReplaceBallast_ErrorCode;
             YesButtonCommand = IRCommand.Ballast_ReplacingBallast_ErrCode;
             NoButtonScreen = "Ballasts_ReplaceBallast_Confirm";
         }
