@@ -1,0 +1,43 @@
+using System;
+using System.Windows.Forms;
+
+namespace EcoSystemProgrammer.Ballast
+{
+    /// <summary>
+    /// Shared screen of one configure setting: the level buttons named by the caller (the others
+    /// hidden), the ballast icon, and Done, which goes on to Ballasts_Configure_Continue.
+    /// </summary>
+    public class Ballast_Configure_Setting : Basecommands
+    {
+        public Ballast_Configure_Setting(BaseScreen lastScreen, string title, params string[] levels)
+            : base(lastScreen, title)
+        {
+            Button[] buttons = { button1, button2, button3, button4, button5 };
+            for (int i = 0; i < buttons.Length; i++)
+            {
+                buttons[i].Visible = i < levels.Length;
+                buttons[i].Text = i < levels.Length ? levels[i] : "";
+            }
+            lblTop.Visible = false;
+            pictureBox_Icon.Image = Resource.ballast;
+            lbl_OKButton.Text = "Done";
+            panelOK.Visible = true;
+        }
+
+        /// <summary>
+        /// Shows Lower and Raise with the level codes the egress screen also sends.
+        /// </summary>
+        protected void ShowLowerRaise(string prompt)
+        {
+            lblTop.Text = prompt;
+            lblTop.Visible = button6.Visible = button7.Visible = true;
+            ButtonLower_IRCommand = IRCommand.Setup_OccLvl_Lower;
+            ButtonRaise_IRCommand = IRCommand.Setup_OccLvl_Raise;
+        }
+
+        protected override void btnOK_Click(object sender, EventArgs e)
+        {
+            LoadNewScreen(Screen.Ballasts_Configure_Continue);
+        }
+    }
+}
