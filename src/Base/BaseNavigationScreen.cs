@@ -96,6 +96,20 @@ namespace EcoSystemProgrammer
             this.ResumeLayout(false);
         }
 
+        /// <summary>
+        /// The screens are laid out in pixels for the programmer's window. The font scaling that
+        /// a screen's designer code asks for would enlarge only that screen past the window, so
+        /// no screen scales.
+        /// </summary>
+        protected override bool ScaleChildren
+        {
+            get { return false; }
+        }
+
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+        }
+
         protected virtual void btn_Left_Click(object sender, EventArgs e)
         {
             LoadNewScreen(ScreenLeftButton);
