@@ -13,10 +13,10 @@ namespace EcoSystemProgrammer.Tests
         static readonly string[] DataCodes = new byte[] { 0x12, 0x34, 0x56, 0x78, 0x90, 0x12, 0x34, 0x98, 0x76, 0x54, 0x32, 0x10, 0x98, 0x76 }
             .Select(b => Commands.GetIRString((byte)IRCommand.SendData, b)).ToArray();
 
-        // The Ballasts menu is not on this branch yet: Begin is loaded from the main menu.
         static Ballast_ReplaceBallast_OldSerialNumber Begin(Session s, MainMenu menu)
         {
-            menu.LoadNewScreen(Screen.Ballasts_ReplaceBallast_Begin);
+            Session.Click(menu.button4);
+            Session.Click(s.On<BallastMenu>().button4);
             Session.Click(s.On<Ballast_ReplaceBallast_Begin>().btnYes);
             Assert.Equal(Session.Codes(IRCommand.Ballast_ReplacingBallast_Begin), s.Sent());
             Prompt prompt = s.On<Prompt>();

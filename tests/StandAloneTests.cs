@@ -20,8 +20,8 @@ namespace EcoSystemProgrammer.Tests
             using (Session s = new Session())
             {
                 MainMenu menu = s.LogIn();
-                // Opened by name until the Ballasts menu that leads here is on this branch.
-                menu.LoadNewScreen(Screen.Ballasts_StandAloneProg_BeginPrompt);
+                Session.Click(menu.button4);
+                Session.Click(s.On<BallastMenu>().button5);
                 Ballast_SAProg_BeginPrompt prompt = s.On<Ballast_SAProg_BeginPrompt>();
                 Assert.Equal(Messages.StandAloneDescription, prompt.textPrompt.Text);
                 Session.Click(prompt.btnOK);
