@@ -67,21 +67,23 @@ namespace EcoSystemProgrammer.Tests
         }
 
         [Fact]
-        public void LeavingASessionForTheMainMenuAsksFirstAndSendsTheExitCode()
+        public void LeavingASessionBackOrForTheMainMenuAsksFirstAndSendsTheExitCode()
         {
             using (Session s = new Session())
             {
-                Session.Click(s.LogIn().button1);
-                Session.Click(s.On<LightingControlScreens.LightingControl>().button2);
-                Screen.ProgramingState = PROGRAMMINGSTATE.GroupingBegin;
-                Session.Click(s.On<LightingControlScreens.LC_IRGroup_Command>().btn_Right);
-                Prompt_ExitProgrammingMode exit = s.On<Prompt_ExitProgrammingMode>();
-                Assert.Equal(Messages.EndCommisionFlashAndToHighestLevel, exit.textPrompt.Text);
-                Session.Click(exit.btnNo);
-                Session.Click(s.On<LightingControlScreens.LC_IRGroup_Command>().btn_Right);
-                Assert.Empty(s.Sent());
-                Session.Click(s.On<Prompt_ExitProgrammingMode>().btnYes);
-                Assert.Equal(Session.Codes(IRCommand.EndCommissioning), s.Sent());
+                Session.Click(s.LogIn().button4);
+                Session.Click(s.On<Ballast.BallastMenu>().button2);
+                Session.Click(s.On<Information>().btnOK);
+                foreach (bool toMainMenu in new[] { false, true })
+                {
+                    Session.Click(s.On<Ballast.BallastResetOneBallast_Begin>().btnYes);
+                    Ballast.BallastResetOneBallast_Select select = s.On<Ballast.BallastResetOneBallast_Select>();
+                    Session.Click(toMainMenu ? select.btn_Right : select.btn_Left);
+                    Prompt_ExitProgrammingMode exit = s.On<Prompt_ExitProgrammingMode>();
+                    Assert.Equal(Messages.EndCommisionFlashAndToHighestLevel, exit.textPrompt.Text);
+                    Session.Click(exit.btnYes);
+                    Assert.Equal(Session.Codes(IRCommand.Ballast_ResetOneBallast_Begin, IRCommand.EndCommissioning), s.Sent());
+                }
                 s.On<MainMenu>();
                 Assert.Equal(PROGRAMMINGSTATE.Normal, Screen.ProgramingState);
             }
