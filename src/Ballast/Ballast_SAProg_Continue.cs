@@ -17,7 +17,7 @@ namespace EcoSystemProgrammer.Ballast
             lblprompt.Text = "";
             label1.Text = "End Programming";
             label2.Text = "More Options";
-            btnNo.Text = "";
+            btnNo.Text = "More";
             btnNo.Image = Resource.check;
             YesButtonCommand = IRCommand.Ballast_StandAlone_End;
             YesButtonScreen = Screen.Ballasts_Menu;

@@ -58,7 +58,7 @@ namespace EcoSystemProgrammer
             this.textPrompt.Font = new Font("Microsoft Sans Serif", 12F);
             this.textPrompt.Location = new Point(36, 100);
             this.textPrompt.Name = "textPrompt";
-            this.textPrompt.Size = new Size(348, 150);
+            this.textPrompt.Size = new Size(348, 120);
             this.lblprompt.AutoSize = true;
             this.lblprompt.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Bold);
             this.lblprompt.Location = new Point(31, 258);
