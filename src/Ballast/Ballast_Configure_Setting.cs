@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 
 namespace EcoSystemProgrammer.Ballast
 {
@@ -12,12 +11,7 @@ namespace EcoSystemProgrammer.Ballast
         public Ballast_Configure_Setting(BaseScreen lastScreen, string title, params string[] levels)
             : base(lastScreen, title)
         {
-            Button[] buttons = { button1, button2, button3, button4, button5 };
-            for (int i = 0; i < buttons.Length; i++)
-            {
-                buttons[i].Visible = i < levels.Length;
-                buttons[i].Text = i < levels.Length ? levels[i] : "";
-            }
+            ShowButtons(new[] { button1, button2, button3, button4, button5 }, levels);
             lblTop.Visible = false;
             pictureBox_Icon.Image = Resource.ballast;
             lbl_OKButton.Text = "Done";

@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 
 namespace EcoSystemProgrammer.Ballast
 {
@@ -32,12 +31,7 @@ namespace EcoSystemProgrammer.Ballast
             pictureBox_Icon.Image = Resource.ballast;
             panelOK.Visible = true;
             lbl_OKButton.Text = "Done";
-            Button[] levels = { button1, button2, button3, button4, button5 };
-            for (int i = 0; i < levels.Length; i++)
-            {
-                levels[i].Visible = i < buttonTexts.Length;
-                levels[i].Text = levels[i].Visible ? buttonTexts[i] : "";
-            }
+            ShowButtons(new[] { button1, button2, button3, button4, button5 }, buttonTexts);
         }
 
         protected override void SetScreen()

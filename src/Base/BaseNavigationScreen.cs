@@ -97,6 +97,18 @@ namespace EcoSystemProgrammer
         }
 
         /// <summary>
+        /// Labels the first buttons with the texts given and hides the rest.
+        /// </summary>
+        protected static void ShowButtons(Button[] buttons, string[] texts)
+        {
+            for (int i = 0; i < buttons.Length; i++)
+            {
+                buttons[i].Visible = i < texts.Length;
+                buttons[i].Text = i < texts.Length ? texts[i] : "";
+            }
+        }
+
+        /// <summary>
         /// The screens are laid out in pixels for the programmer's window. The font scaling that
         /// a screen's designer code asks for would enlarge only that screen past the window, so
         /// no screen scales.

@@ -23,12 +23,7 @@ namespace EcoSystemProgrammer.DeviceSetup
         /// </summary>
         protected void SetButtons(params string[] texts)
         {
-            System.Windows.Forms.Button[] buttons = { button1, button2, button3, button4, button5 };
-            for (int i = 0; i < buttons.Length; i++)
-            {
-                buttons[i].Visible = i < texts.Length;
-                buttons[i].Text = i < texts.Length ? texts[i] : "";
-            }
+            ShowButtons(new[] { button1, button2, button3, button4, button5 }, texts);
         }
 
         protected override void SetScreen()

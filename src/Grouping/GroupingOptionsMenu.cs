@@ -13,14 +13,10 @@ namespace EcoSystemProgrammer.Grouping
             : base(lastScreen, "")
         {
             Button[] buttons = { button1, button2, button3, button4, button5 };
-            for (int i = 0; i < buttons.Length; i++)
+            ShowButtons(buttons, texts);
+            for (int i = 0; i < images.Length; i++)
             {
-                buttons[i].Visible = i < texts.Length;
-                if (i < texts.Length)
-                {
-                    buttons[i].Text = texts[i];
-                    buttons[i].Image = images[i];
-                }
+                buttons[i].Image = images[i];
             }
         }
 
