@@ -39,6 +39,9 @@ namespace EcoSystemProgrammer.Tests
             {
                 Open(s, 2);
                 Begin(s);
+                Assert.Equal(Session.Codes(BeginOccSensorSetup), s.Sent());
+                s.BackEndsTheSession<DeviceSetup_Begin>(s.On<DeviceSetup_Select>().btn_Left);
+                Begin(s);
                 DeviceSetup_Select select = s.On<DeviceSetup_Select>();
                 Session.Click(select.btn_Next);
                 Session.Click(select.btn_Done);
@@ -46,6 +49,20 @@ namespace EcoSystemProgrammer.Tests
                 Ok(s);
                 DeviceSetup_SetOccUnOcc_Lvl level = s.On<DeviceSetup_SetOccUnOcc_Lvl>();
                 Session.Click(level.button2);
+                Session.Click(level.btnOK);
+                // Back into the level screen, after Done's exit prompt and after another sensor's
+                // Done, shows the occupied levels again.
+                Session.Click(s.On<DeviceSetup_AnotherSensor_2>().button3);
+                Session.Click(s.On<Prompt_ExitProgrammingMode>().btnNo);
+                Session.Click(s.On<DeviceSetup_AnotherSensor_2>().btn_Left);
+                Assert.Equal("75", s.On<DeviceSetup_SetOccUnOcc_Lvl>().button2.Text);
+                Session.Click(level.btnOK);
+                Session.Click(s.On<DeviceSetup_AnotherSensor_2>().button2);
+                Session.Click(select.btn_Done);
+                Session.Click(s.On<DeviceSetup_SetupOcclvl_Timeout>().btn_Left);
+                Session.Click(select.btn_Left);
+                Session.Click(s.On<DeviceSetup_AnotherSensor_2>().btn_Left);
+                Assert.Equal("75", s.On<DeviceSetup_SetOccUnOcc_Lvl>().button2.Text);
                 Session.Click(level.btnOK);
                 Session.Click(s.On<DeviceSetup_AnotherSensor_2>().button1);
                 Session.Click(s.On<DeviceSetup_SetupOcclvl_Timeout>().button2);
@@ -114,6 +131,9 @@ namespace EcoSystemProgrammer.Tests
                 Assert.Equal(Session.Codes(BeginIRReceiverSetup, Setup_IRReceiver_SingleBallast, Setup_Scene3_Level,
                     Setup_Scene_NextBallast, Setup_Scene_ConfigSelectBallast, Setup_IRReceiver_Group, Setup_Scene3_Level,
                     Setup_Scene_ConfigAllBallasts), s.Sent());
+                Ok(s);
+                Session.Click(s.On<DeviceSetup_IRReceiver_SelectScene>().btn_Left);
+                s.BackEndsTheSession<DeviceSetup_Begin>(s.On<DeviceSetup_IRReceiverSelectType>().btn_Left);
             }
         }
 

@@ -60,6 +60,7 @@ namespace EcoSystemProgrammer.Tests
                 Click(s.On<Grouping_Begin>().btnYes);
                 Click(s.On<Grouping_Select>().btn_Next);
                 Assert.Equal(Codes(begin, next), s.Sent());
+                s.BackEndsTheSession<Grouping_Begin>(s.On<Grouping_Select>().btn_Left);
             }
         }
 
@@ -92,6 +93,14 @@ namespace EcoSystemProgrammer.Tests
             using (Session s = new Session())
             {
                 Open(s, 5);
+                // Back before a begin code just goes back; after one it ends the session first.
+                Click(s.On<Grouping_Begin_ContactClosure>().btn_Left);
+                Click(s.On<Information>().btnOK);
+                Click(s.On<Grouping_Begin_ContactClosure>().button1);
+                Click(s.On<Grouping_Setup>().btn_Left);
+                Assert.Equal(Codes(IRCommand.Grouping_BeginCC_1), s.Sent());
+                s.BackEndsTheSession<Information>(s.On<Grouping_Begin_ContactClosure>().btn_Left);
+                Click(s.On<Information>().btnOK);
                 Click(s.On<Grouping_Begin_ContactClosure>().button2);
                 Click(s.On<Grouping_Setup>().btn_Add);
                 Click(s.On<Grouping_Setup>().btn_Done);

@@ -1,5 +1,7 @@
 using System;
+using System.Drawing;
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace EcoSystemProgrammer.Tests
@@ -42,6 +44,9 @@ namespace EcoSystemProgrammer.Tests
                 using (Session s = new Session())
                 {
                     Session.Click(s.LogIn().btn_Right);
+                    Login.ChangePin shown = s.On<Login.ChangePin>();
+                    Size instruction = TextRenderer.MeasureText(shown.textPrompt.Text, shown.textPrompt.Font, new Size(shown.textPrompt.Width, 0), TextFormatFlags.WordBreak);
+                    Assert.InRange(instruction.Height, 1, Math.Min(shown.textPrompt.Height, shown.txtNewPin.Top - shown.textPrompt.Top));
                     foreach (var attempt in new[] { Tuple.Create("123", "123", PINSTATUS.PinNotSecure), Tuple.Create("4321", "4322", PINSTATUS.ReenterPinMismatch), Tuple.Create("4321", "4321", PINSTATUS.PinChangeConfirmed) })
                     {
                         Login.ChangePin change = s.On<Login.ChangePin>();

@@ -94,9 +94,10 @@ namespace EcoSystemProgrammer.Tests
                 Enter(oldScreen, Old);
                 Enter(s.On<Ballast_ReplaceBallast_NewSerialNumber>(), "1");
                 Session.Click(s.On<Ballast_ReplaceBallast_WrongSerialNumPrompt>().btnOK);
-                s.On<Ballast_ReplaceBallast_NewSerialNumber>();
+                Session.Click(s.On<Ballast_ReplaceBallast_NewSerialNumber>().btnNo);
                 Assert.Equal(Old, Screen.BallastSerialNumber_Old);
                 Assert.Empty(s.Sent());
+                s.BackEndsTheSession<Ballast_ReplaceBallast_Begin>(s.On<Ballast_ReplaceBallast_OldSerialNumber>().btnNo);
             }
         }
     }

@@ -18,6 +18,8 @@ namespace EcoSystemProgrammer.Tests
         public readonly FrmMain Form;
         readonly StringWriter output = new StringWriter();
         readonly TextWriter console = Console.Out;
+        readonly Timer boxCloser = new Timer { Interval = 100 };
+        bool boxShown;
 
         public Session()
         {
@@ -26,6 +28,25 @@ namespace EcoSystemProgrammer.Tests
             Console.SetOut(output);
             Form = new FrmMain();
             Form.Show();
+            boxCloser.Tick += CloseBox;
+            boxCloser.Start();
+        }
+
+        /// <summary>
+        /// A message box would wait for a user: it is closed (its modal loop runs this timer), and
+        /// the next On fails.
+        /// </summary>
+        void CloseBox(object sender, EventArgs e)
+        {
+            foreach (Form open in Application.OpenForms)
+            {
+                if (open != Form)
+                {
+                    boxShown = true;
+                    open.Close();
+                    return;
+                }
+            }
         }
 
         public BaseScreen Current
@@ -35,6 +56,7 @@ namespace EcoSystemProgrammer.Tests
 
         public T On<T>() where T : BaseScreen
         {
+            Assert.False(boxShown, "A message box was shown");
             Assert.Single(Form.Controls);
             return Assert.IsType<T>(Current);
         }
@@ -55,6 +77,22 @@ namespace EcoSystemProgrammer.Tests
             return On<MainMenu>();
         }
 
+        /// <summary>
+        /// Back on the current screen asks to end the session: No stays, Yes sends EndCommissioning
+        /// and goes back to a T.
+        /// </summary>
+        public T BackEndsTheSession<T>(Button back) where T : BaseScreen
+        {
+            BaseScreen screen = Current;
+            Click(back);
+            Click(On<Prompt_ExitProgrammingMode>().btnNo);
+            Assert.Same(screen, Current);
+            Click(back);
+            Click(On<Prompt_ExitProgrammingMode>().btnYes);
+            Assert.Equal(Codes(IRCommand.EndCommissioning), Sent());
+            return On<T>();
+        }
+
         /// <summary>The codes sent so far, in order; reading them clears the list.</summary>
         public string[] Sent()
         {
@@ -72,6 +110,7 @@ namespace EcoSystemProgrammer.Tests
         public void Dispose()
         {
             Console.SetOut(console);
+            boxCloser.Dispose();
             Form.Dispose();
         }
     }

@@ -40,6 +40,7 @@ namespace EcoSystemProgrammer.Ballast
         {
             base.SetScreen();
             Screen.ProgramingState = PROGRAMMINGSTATE.Ballast_ReplaceBallast;
+            ExitBeforeBackTo(Screen.Ballasts_ReplaceBallast_Begin);
             txtSerialNumber.Text = SerialNumber;
         }
 

@@ -122,6 +122,21 @@ namespace EcoSystemProgrammer
         {
         }
 
+        /// <summary>
+        /// Called on each arrival at the first screen after a begin code: where Back leads to the
+        /// begin screen named, it asks to end the session first. Reached through the shared
+        /// Prompt, the way back leaves that prompt out, as the cached prompt may show a later
+        /// step by the time Back is pressed.
+        /// </summary>
+        protected void ExitBeforeBackTo(string beginScreen)
+        {
+            if (PreviousScreen.MyScreenName == Screen.Prompt)
+            {
+                PreviousScreen = PreviousScreen.PreviousScreen;
+            }
+            ScreenLeftButton = PreviousScreen.MyScreenName == beginScreen ? Screen.ExitProgrammingBeforeBack : Screen.Back;
+        }
+
         protected virtual void btn_Left_Click(object sender, EventArgs e)
         {
             LoadNewScreen(ScreenLeftButton);

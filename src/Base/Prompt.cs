@@ -109,7 +109,7 @@ namespace EcoSystemProgrammer
 
         protected virtual void btnNo_Click(object sender, EventArgs e)
         {
-            LoadNewScreen(Screen.Back);
+            LoadNewScreen(ScreenLeftButton);
         }
     }
 }

@@ -12,6 +12,7 @@ namespace EcoSystemProgrammer.DeviceSetup
             Screen1 = Screen.DeviceSetup_CCMode;
             Screen2 = Screen.DeviceSetup_DemandResp;
             Screen3 = Screen.DeviceSetup_CCSetup;
+            ScreenLeftButton = Screen.ExitProgrammingBeforeBack;
         }
     }
 }

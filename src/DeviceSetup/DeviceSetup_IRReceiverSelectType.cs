@@ -19,5 +19,11 @@ namespace EcoSystemProgrammer.DeviceSetup
             Screen1 = Screen.DeviceSetup_IRReceiver_SelectScene;
             Screen2 = Screen.DeviceSetup_IRReceiver_SelectScene;
         }
+
+        protected override void SetScreen()
+        {
+            base.SetScreen();
+            ExitBeforeBackTo(Screen.DeviceSetup_Begin);
+        }
     }
 }

@@ -5,6 +5,7 @@ namespace EcoSystemProgrammer.DeviceSetup
     /// <summary>
     /// Previous / Next step through the daylight or occupant sensors; Done takes the shown one:
     /// a daylight sensor goes on to its first row, an occupant sensor to its levels and timeout.
+    /// Done leaves the state as it is for Back to DeviceSetup_SetOccUnOcc_Lvl.
     /// </summary>
     public class DeviceSetup_Select : BaseCommands2
     {
@@ -20,6 +21,7 @@ namespace EcoSystemProgrammer.DeviceSetup
         {
             ScreenTitle = Screen.SetDeviceSetupScreenTitle();
             pictureBox_Icon.Image = Screen.GetDeviceSetupIconImage();
+            ExitBeforeBackTo(Screen.DeviceSetup_Begin);
             bool daylight = Screen.ProgrammingObject == OBJECTTYPE.DaylightSensor;
             ButtonPrev_IRCommand = daylight ? IRCommand.SetupPrevDaylightSensor : IRCommand.SetupPrevOccSensor;
             ButtonNext_IRCommand = daylight ? IRCommand.SetupNextDaylightSensor : IRCommand.SetupNextOccSensor;
@@ -27,7 +29,6 @@ namespace EcoSystemProgrammer.DeviceSetup
 
         protected override void btn_Done_Click(object sender, EventArgs e)
         {
-            Screen.ProgramingState = PROGRAMMINGSTATE.DeviceSetupDeviceSelected;
             if (Screen.ProgrammingObject == OBJECTTYPE.DaylightSensor)
             {
                 DeviceSetup_Daylight_fixture.Row = 1;

@@ -14,6 +14,14 @@ namespace EcoSystemProgrammer.Grouping
         {
         }
 
+        protected override void SetScreen()
+        {
+            base.SetScreen();
+            // Back from here once a contact closure's begin code has been sent ends the session.
+            bool begun = Screen.ProgramingState != PROGRAMMINGSTATE.Normal && Screen.ProgramingState != PROGRAMMINGSTATE.RestoreToNormal;
+            ScreenLeftButton = begun ? Screen.ExitProgrammingBeforeBack : Screen.Back;
+        }
+
         protected override void button1_Click(object sender, EventArgs e)
         {
             Begin(OBJECTTYPE.CCI1, IRCommand.Grouping_BeginCC_1);

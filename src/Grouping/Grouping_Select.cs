@@ -22,6 +22,7 @@ namespace EcoSystemProgrammer.Grouping
         {
             ScreenTitle = Screen.SetGroupingScreenTitle();
             pictureBox_Icon.Image = Screen.GetGroupingIconImage();
+            ExitBeforeBackTo(Screen.Grouping_Begin);
             switch (Screen.ProgrammingObject)
             {
                 case OBJECTTYPE.IRReceiver:

@@ -56,7 +56,7 @@ namespace EcoSystemProgrammer.Login
     /// </summary>
     public class ChangePin : Prompt
     {
-        public TextBox txtNewPin = new TextBox { Location = new Point(40, 130), PasswordChar = '*', Size = new Size(200, 26) };
+        public TextBox txtNewPin = new TextBox { Location = new Point(40, 160), PasswordChar = '*', Size = new Size(200, 26) };
         public TextBox txtReenterPin = new TextBox { Location = new Point(40, 210), PasswordChar = '*', Size = new Size(200, 26) };
 
         public ChangePin(BaseScreen lastScreen)
@@ -64,7 +64,7 @@ namespace EcoSystemProgrammer.Login
         {
             promptTitle = Screen.ChangePin;
             promptText = "New PIN (" + Screen.MinPasswordLength + " to " + Screen.MaxPasswordLenght + " digits), then enter it again:";
-            textPrompt.Size = new Size(348, 30);
+            textPrompt.Size = new Size(348, 50);
             txtNewPin.Font = txtReenterPin.Font = new Font("Microsoft Sans Serif", 14F);
             Controls.Add(txtNewPin);
             Controls.Add(txtReenterPin);
