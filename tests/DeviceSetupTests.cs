@@ -50,8 +50,8 @@ namespace EcoSystemProgrammer.Tests
                 DeviceSetup_SetOccUnOcc_Lvl level = s.On<DeviceSetup_SetOccUnOcc_Lvl>();
                 Session.Click(level.button2);
                 Session.Click(level.btnOK);
-                // Back into the level screen, after Done's exit prompt and after another sensor's
-                // Done, shows the occupied levels again.
+                // Back into the level screen, after Done's exit prompt, after another sensor's Done
+                // and (below) from the timeout, shows its levels again.
                 Session.Click(s.On<DeviceSetup_AnotherSensor_2>().button3);
                 Session.Click(s.On<Prompt_ExitProgrammingMode>().btnNo);
                 Session.Click(s.On<DeviceSetup_AnotherSensor_2>().btn_Left);
@@ -71,13 +71,20 @@ namespace EcoSystemProgrammer.Tests
                 Session.Click(level.btnOK);
                 Session.Click(s.On<DeviceSetup_AnotherSensor_2>().button1);
                 Session.Click(s.On<DeviceSetup_SetupOcclvl_Timeout>().button3);
+                Session.Click(s.On<DeviceSetup_SetTimeout>().btn_Left);
+                Session.Click(s.On<DeviceSetup_SetupOcclvl_Timeout>().btn_Left);
+                Session.Click(s.On<DeviceSetup_AnotherSensor_2>().btn_Left);
+                Assert.Equal("Off", s.On<DeviceSetup_SetOccUnOcc_Lvl>().button4.Text);
+                Session.Click(level.btnOK);
+                Session.Click(s.On<DeviceSetup_AnotherSensor_2>().button1);
+                Session.Click(s.On<DeviceSetup_SetupOcclvl_Timeout>().button3);
                 DeviceSetup_SetTimeout timeout = s.On<DeviceSetup_SetTimeout>();
                 Session.Click(timeout.button4);
                 Session.Click(timeout.btnOK);
                 Session.Click(s.On<DeviceSetup_AnotherSensor_2>().button3);
                 Exit(s);
                 Assert.Equal(Session.Codes(BeginOccSensorSetup, SetupNextOccSensor, SetOccupiedLevel, Setup_OccLvl_75,
-                    SetUnOccupiedLevel, Setup_UnOccLvl_Off, SetTimeout, Setup_Timeout_15Min, EndCommissioning), s.Sent());
+                    SetUnOccupiedLevel, Setup_UnOccLvl_Off, SetTimeout, SetTimeout, Setup_Timeout_15Min, EndCommissioning), s.Sent());
             }
         }
 
