@@ -42,7 +42,7 @@ namespace EcoSystemProgrammer
                         return false;
                 }
 
-                USBUirtInfo = "USB-UIRT Info: Protocol: Version={0} Firmware: Version={1} Date={2}" + mc.ProtocolVersion + "  " + mc.FirmwareVersion + " " + mc.FirmwareDate.ToShortDateString();
+                USBUirtInfo = string.Format("USB-UIRT Info: Protocol: Version={0} Firmware: Version={1} Date={2}", mc.ProtocolVersion, mc.FirmwareVersion, mc.FirmwareDate.ToShortDateString());
                 //Let system know the driver and firmware are ready
                 return true;
             }

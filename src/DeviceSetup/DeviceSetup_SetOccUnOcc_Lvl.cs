@@ -95,8 +95,8 @@ namespace EcoSystemProgrammer.DeviceSetup
             {
                 // Unoccupied command set. As with the occupied set, the labels below must match
                 // these commands button for button.
-                Button1_IRCommand = IRCommand.Setup_OccLvl_50;
-                Button2_IRCommand = IRCommand.Setup_OccLvl_25;
+                Button1_IRCommand = IRCommand.Setup_UnOccLvl_50;
+                Button2_IRCommand = IRCommand.Setup_UnOccLvl_25;
                 Button3_IRCommand = IRCommand.Setup_UnOccLvl_10;
                 Button4_IRCommand = IRCommand.Setup_UnOccLvl_Off;
                 Button5_IRCommand = IRCommand.Setup_Occ_UnOcc_Unaffected;
