@@ -308,8 +308,7 @@ namespace EcoSystemProgrammer
         // Egress level
         Ballast_EgressLevel_Begin = 0x812F,
         /// <summary>
-        /// These match Setup_OccLvl_50, Setup_OccLvl_25 and Setup_UnOccLvl_10, which is why the
-        /// egress screen can send those names.
+        /// These match Setup_OccLvl_50, Setup_OccLvl_25 and Setup_UnOccLvl_10.
         /// </summary>
         Ballast_EgressLevel_50 = 0x8280,
         Ballast_EgressLevel_25 = 0x8240,

@@ -110,17 +110,14 @@ namespace EcoSystemProgrammer.Ballast
         {
             InitializeComponent();
 
-            // These names come from other groups but share values with the Ballast_EgressLevel_*
-            // entries, so each button sends the egress code its label shows. For example,
-            // Setup_UnOccLvl_10 and Ballast_EgressLevel_10 are both 0x8219.
-            Button1_IRCommand = IRCommand.Setup_OccLvl_50;
-            Button2_IRCommand = IRCommand.Setup_OccLvl_25;
-            Button3_IRCommand = IRCommand.Setup_UnOccLvl_10;
-            Button4_IRCommand = IRCommand.Ballast_BMJ_Mode;
-            Button5_IRCommand = IRCommand.Setup_UnOccLvl_Off;
+            Button1_IRCommand = IRCommand.Ballast_EgressLevel_50;
+            Button2_IRCommand = IRCommand.Ballast_EgressLevel_25;
+            Button3_IRCommand = IRCommand.Ballast_EgressLevel_10;
+            Button4_IRCommand = IRCommand.Ballast_EgressLevel_1;
+            Button5_IRCommand = IRCommand.Ballast_EgressLevel_Disable;
 
-            ButtonLower_IRCommand = IRCommand.Setup_OccLvl_Lower;
-            ButtonRaise_IRCommand = IRCommand.Setup_OccLvl_Raise;
+            ButtonLower_IRCommand = IRCommand.Ballast_EgressLevel_Lower;
+            ButtonRaise_IRCommand = IRCommand.Ballast_EgressLevel_Raise;
         }
 
         #endregion

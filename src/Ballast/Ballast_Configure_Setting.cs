@@ -19,14 +19,14 @@ namespace EcoSystemProgrammer.Ballast
         }
 
         /// <summary>
-        /// Shows Lower and Raise with the level codes the egress screen also sends.
+        /// Shows Lower and Raise, sending the egress screen's Lower and Raise codes.
         /// </summary>
         protected void ShowLowerRaise(string prompt)
         {
             lblTop.Text = prompt;
             lblTop.Visible = button6.Visible = button7.Visible = true;
-            ButtonLower_IRCommand = IRCommand.Setup_OccLvl_Lower;
-            ButtonRaise_IRCommand = IRCommand.Setup_OccLvl_Raise;
+            ButtonLower_IRCommand = IRCommand.Ballast_EgressLevel_Lower;
+            ButtonRaise_IRCommand = IRCommand.Ballast_EgressLevel_Raise;
         }
 
         protected override void btnOK_Click(object sender, EventArgs e)
