@@ -24,7 +24,7 @@ namespace EcoSystemProgrammer.DeviceSetup
         /// </summary>
         public static IRCommand ForRow(IRCommand row1Command)
         {
-            return (IRCommand)((uint)row1Command + (uint)Row - 1);
+            return row1Command + (uint)Row - 1;
         }
 
         protected override void SetScreen()
