@@ -220,7 +220,7 @@ namespace EcoSystemProgrammer.DeviceSetup
             this.PerformLayout();
         }
         #endregion
-        #region MyRegion
+        #region User Input Events
 
         /// <summary>
         /// used to trap user events from the user, and define custom actions according to
