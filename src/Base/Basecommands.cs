@@ -129,6 +129,24 @@ namespace EcoSystemProgrammer
             TransmitIRCmd(commands[Array.IndexOf(levels, sender)]);
         }
 
+        /// <summary>
+        /// Gain buttons 1 to 10, in two rows of five where the level buttons stand; each sends its
+        /// gain's command.
+        /// </summary>
+        protected Button[] AddGainButtons(IRCommand[] gains)
+        {
+            Button[] buttons = new Button[gains.Length];
+            for (int i = 0; i < gains.Length; i++)
+            {
+                IRCommand gain = gains[i];
+                buttons[i] = new Button { Font = button1.Font, Size = button1.Size, Name = "buttonGain" + (i + 1), Text = (i + 1).ToString(),
+                                          Location = new Point(21 + i % 5 * 81, 145 + i / 5 * 81) };
+                buttons[i].Click += delegate { TransmitIRCmd(gain); };
+                Controls.Add(buttons[i]);
+            }
+            return buttons;
+        }
+
         protected virtual void btnOK_Click(object sender, EventArgs e)
         {
             LoadNewScreen(Screen.Back);
